@@ -1,0 +1,62 @@
+using System;
+using System.Diagnostics;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Altaza.Tests
+{
+    public class Form1Tests
+    {
+        // Pumps the window messages, as Application.Run does, until the condition holds.
+        internal static void Until(Func<bool> done)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!done())
+            {
+                Assert.True(watch.Elapsed < TimeSpan.FromSeconds(30), "timed out");
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+        }
+
+        [Fact]
+        public void StartLoadsTheModelsAndSelectsTheLast()
+        {
+            Form1 form = My.MyProject.Forms.Form1;
+            form.Show();
+            Until(() => !form.Label1.Visible);
+            Assert.Equal(27, form.ComboBox1.Items.Count);
+            Assert.Equal("bb710x", form.ComboBox1.Items[0]);
+            Assert.Equal("bb9800", form.ComboBox1.Text);
+            form.Close();
+        }
+
+        [Fact]
+        public void ButtonsOpenTheirDialogsAgainAfterClosing()
+        {
+            Form1 form = My.MyProject.Forms.Form1;
+            form.Show();
+            Opens(form.Button1, () => My.MyProject.Forms.acciones);
+            Opens(form.Button2, () => My.MyProject.Forms.infor);
+            Opens(form.Button3, () => My.MyProject.Forms.avanza);
+            form.Close();
+        }
+
+        private static void Opens(Button button, Func<Form> dialog)
+        {
+            for (int time = 0; time < 2; time++)
+            {
+                bool shown = false;
+                using (Timer closer = new Timer { Interval = 50 })
+                {
+                    closer.Tick += (s, e) => { Form f = dialog(); if (f.Visible && f.Modal) { shown = true; f.Close(); } };
+                    closer.Start();
+                    button.PerformClick();
+                }
+                Assert.True(shown, button.Text);
+            }
+        }
+    }
+}
