@@ -44,7 +44,7 @@ namespace Altaza
         public Form1()
         {
             this.Load += new EventHandler(this.Form1_Load);
-            this.rutz = Application.StartupPath + @"\DeviceData\";
+            this.rutz = Application.StartupPath + System.IO.Path.DirectorySeparatorChar + "DeviceData" + System.IO.Path.DirectorySeparatorChar;
             this.InitializeComponent();
         }
 

@@ -1,5 +1,8 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -25,12 +28,37 @@ namespace Altaza.Tests
         public void StartLoadsTheModelsAndSelectsTheLast()
         {
             Form1 form = My.MyProject.Forms.Form1;
+            // The test host runs from the SDK's folder; the build put Altaza.exe and DeviceData here.
+            form.rutz = form.rutz.Replace(Application.StartupPath, AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar));
             form.Show();
             Until(() => !form.Label1.Visible);
             Assert.Equal(27, form.ComboBox1.Items.Count);
             Assert.Equal("bb710x", form.ComboBox1.Items[0]);
             Assert.Equal("bb9800", form.ComboBox1.Text);
+            // Only a picture that loaded from DeviceData sets the stretch mode.
+            Assert.Equal(PictureBoxSizeMode.StretchImage, form.PictureBox2.SizeMode);
             form.Close();
+        }
+
+        [Fact]
+        public void ChoosingAModelShowsItsPictureOrKeepsTheLastOne()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()) + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(folder);
+            using (Bitmap picture = new Bitmap(3, 4)) { picture.Save(folder + "bb8100.png", ImageFormat.Png); }
+            using (Bitmap picture = new Bitmap(5, 6)) { picture.Save(folder + "bb9000.png", ImageFormat.Png); }
+            Form1 form = My.MyProject.Forms.Form1;
+            form.Show();
+            Until(() => !form.Label1.Visible);
+            form.rutz = folder;
+            form.ComboBox1.SelectedItem = "bb8100";
+            Assert.Equal(new Size(3, 4), form.PictureBox2.Image.Size);
+            form.ComboBox1.SelectedItem = "bb9000";
+            Assert.Equal(new Size(5, 6), form.PictureBox2.Image.Size);
+            form.ComboBox1.SelectedItem = "bb7100i";
+            Assert.Equal(new Size(5, 6), form.PictureBox2.Image.Size);
+            form.Close();
+            Directory.Delete(folder, true);
         }
 
         [Fact]
