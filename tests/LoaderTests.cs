@@ -1,0 +1,73 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Altaza.Tests
+{
+    public class LoaderTests
+    {
+        // The stand-in loader, found on PATH as Mono finds it, logs each call beside itself.
+        private static readonly string Log = Environment.GetEnvironmentVariable("PATH").Split(Path.PathSeparator)
+            .Where(folder => File.Exists(Path.Combine(folder, "JavaLoader.exe")))
+            .Select(folder => Path.Combine(folder, "JavaLoader.log")).First();
+
+        private static string[] Calls()
+        {
+            return File.Exists(Log) ? File.ReadAllLines(Log) : new string[0];
+        }
+
+        // Clicks the button and waits for the loader to log one more call.
+        private static string Send(Button button)
+        {
+            int before = Calls().Length;
+            using (Timer closer = new Timer { Interval = 50 })
+            {
+                // Closes the message box that ends the action, as the user does.
+                closer.Tick += (s, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { box.Close(); } };
+                closer.Start();
+                button.PerformClick();
+                Form1Tests.Until(() => Calls().Length > before);
+            }
+            return Calls().Last();
+        }
+
+        [Theory]
+        [InlineData("Archivos de sistema", true, "Realizar: Wipe", "-wmypassx wipe -f")]
+        [InlineData("Todo", false, "Realizar: Wipe", "-w wipe")]
+        [InlineData(null, true, "Realizar: Reseteo", "-wmypassx resettofactory")]
+        public void RealizarSendsTheChosenActionToTheLoader(string scope, bool password, string button, string call)
+        {
+            acciones form = My.MyProject.Forms.acciones;
+            form.Show();
+            form.RadioButton1.Checked = scope != null;
+            form.RadioButton2.Checked = scope == null;
+            if (scope != null)
+            {
+                form.ComboBox1.SelectedItem = scope;
+            }
+            form.CheckBox1.Checked = password;
+            form.TextBox1.Text = "my pass&x";
+            Assert.Equal(scope != null, form.ComboBox1.Enabled);
+            Assert.Equal(button, form.Button1.Text);
+            Assert.Equal(call, Send(form.Button1));
+            Assert.Equal("Se realizo la accion completamente!!!", form.Label1.Text);
+            Assert.True(form.ok.Visible);
+            form.Close();
+        }
+
+        [Fact]
+        public void EnviarSendsTheCommandBoxLiterally()
+        {
+            avanza form = My.MyProject.Forms.avanza;
+            form.Show();
+            form.ComboBox1.SelectedItem = "radio on|off";
+            Assert.Equal("Enciende el blackberry, radio encendida o apagada", form.TextBox3.Text);
+            Assert.Equal("radio on|off", form.TextBox1.Text);
+            form.TextBox4.Text = "p^<&>";
+            Assert.Equal("-wp^<&> radio on|off", Send(form.Button1));
+            form.Close();
+        }
+    }
+}
