@@ -48,7 +48,7 @@ namespace Altaza
                 info.CreateNoWindow = true;
                 info.RedirectStandardOutput = true;
                 Process loader = Process.Start(info);
-                Task.Run(() => File.WriteAllText("EventLog.txt", loader.StandardOutput.ReadToEnd()));
+                Task.Run(() => File.WriteAllText(Application.StartupPath + @"\EventLog.txt", loader.StandardOutput.ReadToEnd()));
             }
             catch (Exception exception4)
             {

@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -10,8 +11,17 @@ using Xunit;
 
 namespace Altaza.Tests
 {
-    public class Form1Tests
+    // Each test leaves no window behind, even when it fails.
+    public abstract class FormTests : IDisposable
     {
+        public void Dispose()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                form.Dispose();
+            }
+        }
+
         // Pumps the window messages, as Application.Run does, until the condition holds.
         internal static void Until(Func<bool> done)
         {
@@ -23,7 +33,10 @@ namespace Altaza.Tests
                 System.Threading.Thread.Sleep(10);
             }
         }
+    }
 
+    public class Form1Tests : FormTests
+    {
         [Fact]
         public void StartLoadsTheModelsAndSelectsTheLast()
         {
@@ -37,7 +50,6 @@ namespace Altaza.Tests
             Assert.Equal("bb9800", form.ComboBox1.Text);
             // Only a picture that loaded from DeviceData sets the stretch mode.
             Assert.Equal(PictureBoxSizeMode.StretchImage, form.PictureBox2.SizeMode);
-            form.Close();
         }
 
         [Fact]
@@ -57,7 +69,6 @@ namespace Altaza.Tests
             Assert.Equal(new Size(5, 6), form.PictureBox2.Image.Size);
             form.ComboBox1.SelectedItem = "bb7100i";
             Assert.Equal(new Size(5, 6), form.PictureBox2.Image.Size);
-            form.Close();
             Directory.Delete(folder, true);
         }
 
@@ -69,7 +80,6 @@ namespace Altaza.Tests
             Opens(form.Button1, () => My.MyProject.Forms.acciones);
             Opens(form.Button2, () => My.MyProject.Forms.infor);
             Opens(form.Button3, () => My.MyProject.Forms.avanza);
-            form.Close();
         }
 
         private static void Opens(Button button, Func<Form> dialog)

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Altaza.Tests
 {
-    public class LoaderTests
+    public class LoaderTests : FormTests
     {
         // The stand-in loader, found on PATH as Mono finds it, logs each call beside itself.
         private static readonly string Log = Environment.GetEnvironmentVariable("PATH").Split(Path.PathSeparator)
@@ -28,7 +28,7 @@ namespace Altaza.Tests
                 closer.Tick += (s, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { box.Close(); } };
                 closer.Start();
                 button.PerformClick();
-                Form1Tests.Until(() => Calls().Length > before);
+                Until(() => Calls().Length > before);
             }
             return Calls().Last();
         }
@@ -54,7 +54,6 @@ namespace Altaza.Tests
             Assert.Equal(call, Send(form.Button1));
             Assert.Equal("Se realizo la accion completamente!!!", form.Label1.Text);
             Assert.True(form.ok.Visible);
-            form.Close();
         }
 
         [Fact]
@@ -67,7 +66,21 @@ namespace Altaza.Tests
             Assert.Equal("radio on|off", form.TextBox1.Text);
             form.TextBox4.Text = "p^<&>";
             Assert.Equal("-wp^<&> radio on|off", Send(form.Button1));
-            form.Close();
+        }
+
+        [Fact]
+        public void LeeerShowsTheDeviceInformation()
+        {
+            infor form = My.MyProject.Forms.infor;
+            form.Show();
+            form.TextBox4.Text = "a\"b c\\";
+            int before = Calls().Length;
+            form.Button1.PerformClick();
+            Assert.Equal("-wa\"b c\\ deviceinfo", Calls().Skip(before).Single());
+            Assert.Contains("JavaLoader: deviceinfo", form.TextBox1.Text);
+            Assert.Contains("stand-in", form.TextBox1.Text);
+            Assert.False(File.Exists(Path.Combine(Application.StartupPath, "EventLog.txt")));
+            Assert.False(File.Exists("EventLog.txt"));
         }
     }
 }
