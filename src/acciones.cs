@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
@@ -33,12 +34,13 @@ namespace Altaza
             string pass;
             string label;
             int progress = 0;
+            Process loader = null;
 
             if (CheckBox1.Checked == true) {
-                // Whitespace and characters cmd.exe treats specially are removed because the
-                // password is glued directly after -w on the command line; "my pass" becomes
-                // "mypass".
-                pass = Regex.Replace(TextBox1.Text, "[\\s&|<>^\"%()]", "");
+                // The password goes unchanged to the loader as one quoted argument, escaped as
+                // infor escapes it.
+                pass = Regex.Replace(TextBox1.Text, @"(\\*)""", @"$1$1\""");
+                pass = Regex.Replace(pass, @"(\\+)$", "$1$1");
             } else {
                 pass = "";
             }
@@ -52,26 +54,25 @@ namespace Altaza
                 cbx = ComboBox1.Text;
 
                 if (cbx == "Aplicaciones") {
-                    // Shell with Wait false returns at once; the progress loop below is a fixed
-                    // timer, not tied to the loader finishing.
-                    Interaction.Shell("cmd.exe /c JavaLoader.exe  -u -w" + pass + " wipe -a", AppWinStyle.Hide, false, -1);
+                    // The loader starts hidden and runs while the progress loop below counts.
+                    loader = Process.Start(new ProcessStartInfo("JavaLoader.exe", "-u \"-w" + pass + "\" wipe -a") { UseShellExecute = false, CreateNoWindow = true });
                     label = "Porfavor espere realizando wipe de aplicaciones...";
                     // Only this branch sets a duration: 1000 steps at 65 ms is about 65 seconds.
-                    // The other branches leave 0, so the loop is skipped and completion shows
-                    // immediately.
+                    // The other branches leave 0, so the loop is skipped and only the wait for
+                    // the loader remains.
                     progress = 1000;
                 } else if (cbx == "Archivos de sistema") {
-                     Interaction.Shell("cmd.exe /c JavaLoader.exe  -u -w" + pass + " wipe -f", AppWinStyle.Hide, false, -1);
+                     loader = Process.Start(new ProcessStartInfo("JavaLoader.exe", "-u \"-w" + pass + "\" wipe -f") { UseShellExecute = false, CreateNoWindow = true });
                     label = "Porfavor espere realizando wipe de Sistema...";
                 } else if (cbx == "Todo"){
-                     Interaction.Shell("cmd.exe /c JavaLoader.exe  -u -w" + pass + " wipe", AppWinStyle.Hide, false, -1);
+                     loader = Process.Start(new ProcessStartInfo("JavaLoader.exe", "-u \"-w" + pass + "\" wipe") { UseShellExecute = false, CreateNoWindow = true });
                     label = "Porfavor espere realizando wipe completo...";
                 }
 
 
             }
              else {
-                 Interaction.Shell("cmd.exe /c JavaLoader.exe  -u -w" + pass + " resettofactory", AppWinStyle.Hide, false, -1);
+                 loader = Process.Start(new ProcessStartInfo("JavaLoader.exe", "-u \"-w" + pass + "\" resettofactory") { UseShellExecute = false, CreateNoWindow = true });
                 label = "Porfavor espere realizando reseteo de sistema completo...";
             }
             
@@ -79,6 +80,8 @@ namespace Altaza
             ProgressBar1.Maximum = progress;
             ProgressBar1.Visible = true;
             Label1.Text = label;
+            // Off until the loader ends, so that DoEvents cannot start a second action.
+            Button1.Enabled = false;
 
             int i;
             int loopTo = progress;
@@ -90,6 +93,21 @@ namespace Altaza
                 Application.DoEvents();
             }
 
+            using (loader)
+            {
+                while (!loader.WaitForExit(65))
+                {
+                    Application.DoEvents();
+                }
+                Button1.Enabled = true;
+                if (loader.ExitCode != 0)
+                {
+                    Label1.Text = "No se pudo realizar la accion!!!";
+                    ok.Visible = false;
+                    Interaction.MsgBox("la tarea no se realizo!!", MsgBoxStyle.Critical, null);
+                    return;
+                }
+            }
 
             Label1.Text = "Se realizo la accion completamente!!!";
             ok.Visible = true;

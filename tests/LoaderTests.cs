@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -33,10 +34,30 @@ namespace Altaza.Tests
             return Calls().Last();
         }
 
+        // Runs the test with a loader made of the given shell lines first on PATH.
+        private static void WithLoader(string script, Action<string> test)
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            string loader = Path.Combine(Directory.CreateDirectory(folder).FullName, "JavaLoader.exe");
+            File.WriteAllText(loader, "#!/bin/sh\n" + script + "\n");
+            Process.Start("chmod", "+x " + loader).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", folder + Path.PathSeparator + path);
+            try
+            {
+                test(loader);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+                Directory.Delete(folder, true);
+            }
+        }
+
         [Theory]
-        [InlineData("Archivos de sistema", true, "Realizar: Wipe", "-wmypassx wipe -f")]
+        [InlineData("Archivos de sistema", true, "Realizar: Wipe", "-wmy pass&x wipe -f")]
         [InlineData("Todo", false, "Realizar: Wipe", "-w wipe")]
-        [InlineData(null, true, "Realizar: Reseteo", "-wmypassx resettofactory")]
+        [InlineData(null, true, "Realizar: Reseteo", "-wmy pass&x resettofactory")]
         public void RealizarSendsTheChosenActionToTheLoader(string scope, bool password, string button, string call)
         {
             acciones form = My.MyProject.Forms.acciones;
@@ -54,6 +75,28 @@ namespace Altaza.Tests
             Assert.Equal(call, Send(form.Button1));
             Assert.Equal("Se realizo la accion completamente!!!", form.Label1.Text);
             Assert.True(form.ok.Visible);
+        }
+
+        [Theory]
+        [InlineData(0, "Se realizo la accion completamente!!!")]
+        [InlineData(3, "No se pudo realizar la accion!!!")]
+        public void RealizarWaitsForTheLoaderAndTellsHowItEnded(int code, string text)
+        {
+            WithLoader("sleep 1; touch \"$0.ended\"; exit " + code, loader =>
+            {
+                acciones form = My.MyProject.Forms.acciones;
+                form.Show();
+                form.RadioButton2.Checked = true;
+                using (Timer closer = new Timer { Interval = 50 })
+                {
+                    closer.Tick += (s, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { box.Close(); } };
+                    closer.Start();
+                    form.Button1.PerformClick();
+                }
+                Assert.True(File.Exists(loader + ".ended"));
+                Assert.Equal(text, form.Label1.Text);
+                Assert.Equal(code == 0, form.ok.Visible);
+            });
         }
 
         [Fact]
