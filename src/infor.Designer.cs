@@ -39,30 +39,43 @@ namespace Altaza
 
         private void Button1_Click(object sender, EventArgs e)
         {
+            Task saving;
             try
             {
-                string password = Regex.Replace(this.TextBox4.Text, @"(\\*)""", @"$1$1\""");
+                string password = Regex.Replace(this.CheckBox1.Checked ? this.TextBox4.Text : "", @"(\\*)""", @"$1$1\""");
                 password = Regex.Replace(password, @"(\\+)$", "$1$1");
                 ProcessStartInfo info = new ProcessStartInfo("JavaLoader.exe", "-u \"-w" + password + "\" deviceinfo");
                 info.UseShellExecute = false;
                 info.CreateNoWindow = true;
                 info.RedirectStandardOutput = true;
                 Process loader = Process.Start(info);
-                Task.Run(() => File.WriteAllText(Application.StartupPath + @"\EventLog.txt", loader.StandardOutput.ReadToEnd()));
+                saving = Task.Run(() => { using (loader) { File.WriteAllText(Application.StartupPath + @"\EventLog.txt", loader.StandardOutput.ReadToEnd()); } });
             }
             catch (Exception exception4)
             {
                 ProjectData.SetProjectError(exception4);
+                this.TextBox1.Text = exception4.Message;
                 ProjectData.ClearProjectError();
+                return;
             }
+            // DoEvents keeps the form answering while it waits; the button stays off meanwhile.
+            this.Button1.Enabled = false;
             int num2 = 1;
             do
             {
                 Thread.Sleep(60);
                 this.ProgressBar1.Value = num2;
+                Application.DoEvents();
                 num2++;
             }
             while (num2 <= 100);
+            // The file is read only once the loader has ended and it is written.
+            while (!saving.IsCompleted)
+            {
+                Thread.Sleep(60);
+                Application.DoEvents();
+            }
+            this.Button1.Enabled = true;
             try
             {
                 using (StreamReader reader = new StreamReader(Application.StartupPath + @"\EventLog.txt"))
@@ -74,6 +87,7 @@ namespace Altaza
             catch (Exception exception1)
             {
                 ProjectData.SetProjectError(exception1);
+                this.TextBox1.Text = exception1.Message;
                 ProjectData.ClearProjectError();
             }
             try

@@ -116,6 +116,7 @@ namespace Altaza.Tests
         {
             infor form = My.MyProject.Forms.infor;
             form.Show();
+            form.CheckBox1.Checked = true;
             form.TextBox4.Text = "a\"b c\\";
             int before = Calls().Length;
             form.Button1.PerformClick();
@@ -124,6 +125,26 @@ namespace Altaza.Tests
             Assert.Contains("stand-in", form.TextBox1.Text);
             Assert.False(File.Exists(Path.Combine(Application.StartupPath, "EventLog.txt")));
             Assert.False(File.Exists("EventLog.txt"));
+        }
+
+        [Fact]
+        public void LeeerWaitsForASlowLoaderAndKeepsTheFormAnswering()
+        {
+            WithLoader("sleep 7; echo slow device", loader =>
+            {
+                infor form = My.MyProject.Forms.infor;
+                form.Show();
+                bool answered = false;
+                using (Timer ticker = new Timer { Interval = 100 })
+                {
+                    ticker.Tick += (s, e) => answered = !form.Button1.Enabled;
+                    ticker.Start();
+                    form.Button1.PerformClick();
+                }
+                Assert.True(answered);
+                Assert.Contains("slow device", form.TextBox1.Text);
+                Assert.False(File.Exists(Path.Combine(Application.StartupPath, "EventLog.txt")));
+            });
         }
     }
 }
