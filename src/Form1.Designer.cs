@@ -240,7 +240,12 @@ namespace Altaza
         {
             try
             {
+                Image image = this.PictureBox2.Image;
                 this.PictureBox2.Image = Image.FromFile((this.rutz + this.ite) + ".png");
+                if (image != null)
+                {
+                    image.Dispose();
+                }
                 this.PictureBox2.SizeMode = PictureBoxSizeMode.StretchImage;
                 this.PictureBox2.Refresh();
             }
