@@ -19,18 +19,23 @@ namespace Altaza.Tests
             return File.Exists(Log) ? File.ReadAllLines(Log) : new string[0];
         }
 
+        // Clicks the button and closes the message box that ends the action, as the user does.
+        private static void Click(Button button)
+        {
+            using (Timer closer = new Timer { Interval = 50 })
+            {
+                closer.Tick += (s, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { box.Close(); } };
+                closer.Start();
+                button.PerformClick();
+            }
+        }
+
         // Clicks the button and waits for the loader to log one more call.
         private static string Send(Button button)
         {
             int before = Calls().Length;
-            using (Timer closer = new Timer { Interval = 50 })
-            {
-                // Closes the message box that ends the action, as the user does.
-                closer.Tick += (s, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { box.Close(); } };
-                closer.Start();
-                button.PerformClick();
-                Until(() => Calls().Length > before);
-            }
+            Click(button);
+            Until(() => Calls().Length > before);
             return Calls().Last();
         }
 
@@ -87,12 +92,7 @@ namespace Altaza.Tests
                 acciones form = My.MyProject.Forms.acciones;
                 form.Show();
                 form.RadioButton2.Checked = true;
-                using (Timer closer = new Timer { Interval = 50 })
-                {
-                    closer.Tick += (s, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { box.Close(); } };
-                    closer.Start();
-                    form.Button1.PerformClick();
-                }
+                Click(form.Button1);
                 Assert.True(File.Exists(loader + ".ended"));
                 Assert.Equal(text, form.Label1.Text);
                 Assert.Equal(code == 0, form.ok.Visible);
