@@ -37,14 +37,14 @@ namespace Altaza
         private Label _Label2;
         [AccessedThroughProperty("Label3")]
         private Label _Label3;
-        private string ite;
-        public string rutz;
+        private string model;
+        public string picturesFolder;
 
         // Methods
         public Form1()
         {
             this.Load += new EventHandler(this.Form1_Load);
-            this.rutz = Application.StartupPath + System.IO.Path.DirectorySeparatorChar + "DeviceData" + System.IO.Path.DirectorySeparatorChar;
+            this.picturesFolder = Application.StartupPath + System.IO.Path.DirectorySeparatorChar + "DeviceData" + System.IO.Path.DirectorySeparatorChar;
             this.InitializeComponent();
         }
 
@@ -89,8 +89,8 @@ namespace Altaza
 
         private void ComboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.ite = this.ComboBox1.Text;
-            this.tirar();
+            this.model = this.ComboBox1.Text;
+            this.ShowModelPicture();
         }
 
         private void Form1_Load(object sender, EventArgs e)
@@ -236,12 +236,12 @@ namespace Altaza
         {
         }
 
-        public void tirar()
+        public void ShowModelPicture()
         {
             try
             {
                 Image image = this.PictureBox2.Image;
-                this.PictureBox2.Image = Image.FromFile((this.rutz + this.ite) + ".png");
+                this.PictureBox2.Image = Image.FromFile(this.picturesFolder + this.model + ".png");
                 if (image != null)
                 {
                     image.Dispose();
@@ -249,29 +249,29 @@ namespace Altaza
                 this.PictureBox2.SizeMode = PictureBoxSizeMode.StretchImage;
                 this.PictureBox2.Refresh();
             }
-            catch (Exception exception1)
+            catch (Exception exception)
             {
-                ProjectData.SetProjectError(exception1);
+                ProjectData.SetProjectError(exception);
                 ProjectData.ClearProjectError();
             }
         }
 
         private void Timer1_Tick(object sender, EventArgs e)
         {
-            string[] textArray1 = new string[] { 
+            string[] models = new string[] { 
                 "710x", "7100i", "7130", "7130e", "7250", "7290", "7520", "8100", "8220", "8300", "8350", "8520", "8700", "8703", "8707", "8800", 
                 "8900", "8980", "9000", "9100", "9300", "9500", "9520", "9630", "9650", "9700", "9800"
              };
-            int num2 = 0;
+            int index = 0;
             do
             {
                 Thread.Sleep(100);
-                this.ComboBox1.Items.Add("bb" + textArray1[num2]);
-                this.ite = "bb" + textArray1[num2];
-                this.tirar();
-                num2++;
+                this.ComboBox1.Items.Add("bb" + models[index]);
+                this.model = "bb" + models[index];
+                this.ShowModelPicture();
+                index++;
             }
-            while (num2 <= 0x1a);
+            while (index < models.Length);
             this.ComboBox1.Text = "bb9800";
             this.Label1.Visible = false;
             this.Timer1.Stop();

@@ -42,7 +42,7 @@ namespace Altaza.Tests
         {
             Form1 form = My.MyProject.Forms.Form1;
             // The test host runs from the SDK's folder; the build put Altaza.exe and DeviceData here.
-            form.rutz = form.rutz.Replace(Application.StartupPath, AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar));
+            form.picturesFolder = form.picturesFolder.Replace(Application.StartupPath, AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar));
             form.Show();
             Until(() => !form.Label1.Visible);
             Assert.Equal(27, form.ComboBox1.Items.Count);
@@ -62,7 +62,7 @@ namespace Altaza.Tests
             Form1 form = My.MyProject.Forms.Form1;
             form.Show();
             Until(() => !form.Label1.Visible);
-            form.rutz = folder;
+            form.picturesFolder = folder;
             form.ComboBox1.SelectedItem = "bb8100";
             Assert.Equal(new Size(3, 4), form.PictureBox2.Image.Size);
             form.ComboBox1.SelectedItem = "bb9000";
