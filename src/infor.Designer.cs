@@ -51,24 +51,24 @@ namespace Altaza
                 Process loader = Process.Start(info);
                 saving = Task.Run(() => { using (loader) { File.WriteAllText(Application.StartupPath + @"\EventLog.txt", loader.StandardOutput.ReadToEnd()); } });
             }
-            catch (Exception exception4)
+            catch (Exception exception)
             {
-                ProjectData.SetProjectError(exception4);
-                this.TextBox1.Text = exception4.Message;
+                ProjectData.SetProjectError(exception);
+                this.TextBox1.Text = exception.Message;
                 ProjectData.ClearProjectError();
                 return;
             }
             // DoEvents keeps the form answering while it waits; the button stays off meanwhile.
             this.Button1.Enabled = false;
-            int num2 = 1;
+            int step = 1;
             do
             {
                 Thread.Sleep(60);
-                this.ProgressBar1.Value = num2;
+                this.ProgressBar1.Value = step;
                 Application.DoEvents();
-                num2++;
+                step++;
             }
-            while (num2 <= 100);
+            while (step <= this.ProgressBar1.Maximum);
             // The file is read only once the loader has ended and it is written.
             while (!saving.IsCompleted)
             {
@@ -80,23 +80,22 @@ namespace Altaza
             {
                 using (StreamReader reader = new StreamReader(Application.StartupPath + @"\EventLog.txt"))
                 {
-                    string str = reader.ReadToEnd();
-                    this.TextBox1.Text = str;
+                    this.TextBox1.Text = reader.ReadToEnd();
                 }
             }
-            catch (Exception exception1)
+            catch (Exception exception)
             {
-                ProjectData.SetProjectError(exception1);
-                this.TextBox1.Text = exception1.Message;
+                ProjectData.SetProjectError(exception);
+                this.TextBox1.Text = exception.Message;
                 ProjectData.ClearProjectError();
             }
             try
             {
                 My.MyProject.Computer.FileSystem.DeleteFile(Application.StartupPath + @"\EventLog.txt");
             }
-            catch (Exception exception3)
+            catch (Exception exception)
             {
-                ProjectData.SetProjectError(exception3);
+                ProjectData.SetProjectError(exception);
                 ProjectData.ClearProjectError();
             }
         }
