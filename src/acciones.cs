@@ -50,10 +50,10 @@ namespace Altaza
             // Any state where Wipe is not checked, including neither radio button checked, runs
             // the factory reset.
             if (RadioButton1.Checked == true) {
-                string cbx;
-                cbx = ComboBox1.Text;
+                string scope;
+                scope = ComboBox1.Text;
 
-                if (cbx == "Aplicaciones") {
+                if (scope == "Aplicaciones") {
                     // The loader starts hidden and runs while the progress loop below counts.
                     loader = Process.Start(new ProcessStartInfo("JavaLoader.exe", "-u \"-w" + pass + "\" wipe -a") { UseShellExecute = false, CreateNoWindow = true });
                     label = "Porfavor espere realizando wipe de aplicaciones...";
@@ -61,10 +61,10 @@ namespace Altaza
                     // The other branches leave 0, so the loop is skipped and only the wait for
                     // the loader remains.
                     progress = 1000;
-                } else if (cbx == "Archivos de sistema") {
+                } else if (scope == "Archivos de sistema") {
                      loader = Process.Start(new ProcessStartInfo("JavaLoader.exe", "-u \"-w" + pass + "\" wipe -f") { UseShellExecute = false, CreateNoWindow = true });
                     label = "Porfavor espere realizando wipe de Sistema...";
-                } else if (cbx == "Todo"){
+                } else if (scope == "Todo"){
                      loader = Process.Start(new ProcessStartInfo("JavaLoader.exe", "-u \"-w" + pass + "\" wipe") { UseShellExecute = false, CreateNoWindow = true });
                     label = "Porfavor espere realizando wipe completo...";
                 }
@@ -84,8 +84,7 @@ namespace Altaza
             Button1.Enabled = false;
 
             int i;
-            int loopTo = progress;
-            for (i = 1; i <= loopTo; i++)
+            for (i = 1; i <= progress; i++)
             {
                 System.Threading.Thread.Sleep(65);
                 ProgressBar1.Value = i;
