@@ -37,10 +37,10 @@ namespace Altaza
         private void ComboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
             // The combo box text is read once and then compared against each known item in turn.
-            string @string = this.ComboBox1.Text;
+            string command = this.ComboBox1.Text;
             // A false third argument makes this a binary, case-sensitive comparison. A result of 0
             // means the strings are equal.
-            if (Operators.CompareString(@string, "dir", false) == 0)
+            if (Operators.CompareString(command, "dir", false) == 0)
             {
                 this.TextBox3.Text = " dir [-d] [-s]\r\nLista los modulos en el dispositivo\r\n-d     Mostrar información de la dependencia\r\n-s     Mostrar los hermanos";
                 // The command template keeps optional flags in square brackets. The user is
@@ -50,14 +50,14 @@ namespace Altaza
             }
             else
             {
-                if (Operators.CompareString(@string, "deviceinfo", false) == 0)
+                if (Operators.CompareString(command, "deviceinfo", false) == 0)
                 {
                     this.TextBox3.Text = "Proporciona informacion del dispositivo";
                     this.TextBox1.Text = "deviceinfo";
                 }
                 else
                 {
-                    if (Operators.CompareString(@string, "load .cod file", false) == 0)
+                    if (Operators.CompareString(command, "load .cod file", false) == 0)
                     {
                         this.TextBox3.Text = "  load <.cod file> ...\r\nCargar los modulos en el blackberry";
                         // Placeholders such as <.cod file> contain angle brackets. If they are
@@ -67,21 +67,21 @@ namespace Altaza
                     }
                     else
                     {
-                        if (Operators.CompareString(@string, "load .jad file", false) == 0)
+                        if (Operators.CompareString(command, "load .jad file", false) == 0)
                         {
                             this.TextBox3.Text = "load <.jad file>\r\nMódulos de carga descrita por JAD en el blackberry";
                             this.TextBox1.Text = "load <.jad file>";
                         }
                         else
                         {
-                            if (Operators.CompareString(@string, "load manifest", false) == 0)
+                            if (Operators.CompareString(command, "load manifest", false) == 0)
                             {
                                 this.TextBox3.Text = "load @<manifest> ...\r\nCarga todos los módulos mencionados en <manifest> en el blackberry";
                                 this.TextBox1.Text = "load @<manifest>";
                             }
                             else
                             {
-                                if (Operators.CompareString(@string, "save module", false) == 0)
+                                if (Operators.CompareString(command, "save module", false) == 0)
                                 {
                                     this.TextBox3.Text = " save { <module> ... | -g <group> }\r\nRecupera los módulos del blackberry\r\n-g     Recupera todos los módulos en un grupo específico";
                                     // The braces and the vertical bar show alternatives. Sent as
@@ -91,77 +91,77 @@ namespace Altaza
                                 }
                                 else
                                 {
-                                    if (Operators.CompareString(@string, "info .cod file", false) == 0)
+                                    if (Operators.CompareString(command, "info .cod file", false) == 0)
                                     {
                                         this.TextBox3.Text = "info [-d] [-v] <.cod file> ...\r\nProporciona información sobre los módulos descritos\r\n-d     Mostrar información de la dependencia\r\n-v     Visualización detallada, información del módulo";
                                         this.TextBox1.Text = "info [-d] [-v] <.cod file> ...";
                                     }
                                     else
                                     {
-                                        if (Operators.CompareString(@string, "wipe", false) == 0)
+                                        if (Operators.CompareString(command, "wipe", false) == 0)
                                         {
                                             this.TextBox3.Text = "wipe [-a|-f]\r\nLimpia todo el sistema del blackberry\r\n-a     Limpia sólo las aplicaciones\r\n-f     Limpia el sistema de archivos sólo";
                                             this.TextBox1.Text = "wipe [-a|-f]";
                                         }
                                         else
                                         {
-                                            if (Operators.CompareString(@string, "erase", false) == 0)
+                                            if (Operators.CompareString(command, "erase", false) == 0)
                                             {
                                                 this.TextBox3.Text = "erase [-f] { <module> ... | -g <group> }\r\nBorrar todos los modulos en el blackberry\r\n -f     Fuerza de borrar de los módulos en uso\r\n-g     Borra todos los módulos en un grupo específico";
                                                 this.TextBox1.Text = "erase [-f] { <module> ... | -g <group> }";
                                             }
                                             else
                                             {
-                                                if (Operators.CompareString(@string, "debugmode", false) == 0)
+                                                if (Operators.CompareString(command, "debugmode", false) == 0)
                                                 {
                                                     this.TextBox3.Text = "Activa el modo de depuración VM";
                                                     this.TextBox1.Text = "debugmode";
                                                 }
                                                 else
                                                 {
-                                                    if (Operators.CompareString(@string, "eventlog", false) == 0)
+                                                    if (Operators.CompareString(command, "eventlog", false) == 0)
                                                     {
                                                         this.TextBox3.Text = "Retira el registro de susesos del blackberry";
                                                         this.TextBox1.Text = "eventlog";
                                                     }
                                                     else
                                                     {
-                                                        if (Operators.CompareString(@string, "cleareventlog", false) == 0)
+                                                        if (Operators.CompareString(command, "cleareventlog", false) == 0)
                                                         {
                                                             this.TextBox3.Text = "Borra el registro de sucesos del blackberry";
                                                             this.TextBox1.Text = "cleareventlog";
                                                         }
                                                         else
                                                         {
-                                                            if (Operators.CompareString(@string, "settime", false) == 0)
+                                                            if (Operators.CompareString(command, "settime", false) == 0)
                                                             {
                                                                 this.TextBox3.Text = "Establece el tiempo en el blackberry a la hora actual";
                                                                 this.TextBox1.Text = "settime";
                                                             }
                                                             else
                                                             {
-                                                                if (Operators.CompareString(@string, "radio on|off", false) == 0)
+                                                                if (Operators.CompareString(command, "radio on|off", false) == 0)
                                                                 {
                                                                     this.TextBox3.Text = "Enciende el blackberry, radio encendida o apagada";
                                                                     this.TextBox1.Text = "radio on|off";
                                                                 }
                                                                 else
                                                                 {
-                                                                    if (Operators.CompareString(@string, "enum", false) == 0)
+                                                                    if (Operators.CompareString(command, "enum", false) == 0)
                                                                     {
                                                                         this.TextBox3.Text = "Enumera todas las unidades de blackberry";
                                                                         this.TextBox1.Text = "enum";
                                                                     }
                                                                     else
                                                                     {
-                                                                        if (Operators.CompareString(@string, "siblinginfo .cod file", false) == 0)
+                                                                        if (Operators.CompareString(command, "siblinginfo .cod file", false) == 0)
                                                                         {
                                                                             this.TextBox3.Text = " siblinginfo <.cod file> ...\r\nProporciona información sobre los hermanos los módulos descritos";
                                                                             this.TextBox1.Text = "siblinginfo <.cod file> ...";
                                                                         }
                                                                         else
                                                                         {
-                                                                            if (Operators.CompareString(@string, "screenshot .bmp file", false) == 0)
+                                                                            if (Operators.CompareString(command, "screenshot .bmp file", false) == 0)
                                                                             {
                                                                                 // Inside a C# literal the doubled backslash produces
                                                                                 // a single backslash in the help text shown to the
@@ -171,28 +171,28 @@ namespace Altaza
                                                                             }
                                                                             else
                                                                             {
-                                                                                if (Operators.CompareString(@string, "logstacktraces", false) == 0)
+                                                                                if (Operators.CompareString(command, "logstacktraces", false) == 0)
                                                                                 {
                                                                                     this.TextBox3.Text = "Vuelca el seguimiento de la pila para todos los hilos para el registro de sucesos";
                                                                                     this.TextBox1.Text = "logstacktraces";
                                                                                 }
                                                                                 else
                                                                                 {
-                                                                                    if (Operators.CompareString(@string, "resettofactory", false) == 0)
+                                                                                    if (Operators.CompareString(command, "resettofactory", false) == 0)
                                                                                     {
                                                                                         this.TextBox3.Text = "Resetea IT política de los ajustes de fábrica";
                                                                                         this.TextBox1.Text = "resettofactory";
                                                                                     }
                                                                                     else
                                                                                     {
-                                                                                        if (Operators.CompareString(@string, "recoverflash", false) == 0)
+                                                                                        if (Operators.CompareString(command, "recoverflash", false) == 0)
                                                                                         {
                                                                                             this.TextBox3.Text = " recoverflash <size in bytes>\r\nLos intentos de recuperar la cantidad especificada de memoria flash";
                                                                                             this.TextBox1.Text = "recoverflash <size in bytes>";
                                                                                         }
                                                                                         else
                                                                                         {
-                                                                                            if (Operators.CompareString(@string, "otasl load", false) == 0)
+                                                                                            if (Operators.CompareString(command, "otasl load", false) == 0)
                                                                                             {
                                                                                                 // This command template differs in form from its
                                                                                                 // help line's type list. The list of accepted types
@@ -202,14 +202,14 @@ namespace Altaza
                                                                                             }
                                                                                             else
                                                                                             {
-                                                                                                if (Operators.CompareString(@string, "otasl purge", false) == 0)
+                                                                                                if (Operators.CompareString(command, "otasl purge", false) == 0)
                                                                                                 {
                                                                                                     this.TextBox3.Text = "otasl purge <type>\r\npurgar los archivos OTASL parche\r\ntype is os, dspos, osext, installer, cod or patchlist";
                                                                                                     this.TextBox1.Text = "otasl purge <type>";
                                                                                                 }
                                                                                                 else
                                                                                                 {
-                                                                                                    if (Operators.CompareString(@string, "otasl state", false) == 0)
+                                                                                                    if (Operators.CompareString(command, "otasl state", false) == 0)
                                                                                                     {
                                                                                                         this.TextBox3.Text = "otasl state <state>\r\n establecer el estado de OTASL y reajuste\r\nstate is APPLY_PATCH, BACKUP_DATA, etc";
                                                                                                         this.TextBox1.Text = "otasl state <state>";
