@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 
@@ -37,10 +36,8 @@ namespace Altaza
             Process loader = null;
 
             if (CheckBox1.Checked == true) {
-                // The password goes unchanged to the loader as one quoted argument, escaped as
-                // infor escapes it.
-                pass = Regex.Replace(TextBox1.Text, @"(\\*)""", @"$1$1\""");
-                pass = Regex.Replace(pass, @"(\\+)$", "$1$1");
+                // The password goes unchanged to the loader as one quoted argument.
+                pass = infor.EscapePassword(TextBox1.Text);
             } else {
                 pass = "";
             }

@@ -42,8 +42,7 @@ namespace Altaza
             Task saving;
             try
             {
-                string password = Regex.Replace(this.CheckBox1.Checked ? this.TextBox4.Text : "", @"(\\*)""", @"$1$1\""");
-                password = Regex.Replace(password, @"(\\+)$", "$1$1");
+                string password = EscapePassword(this.CheckBox1.Checked ? this.TextBox4.Text : "");
                 ProcessStartInfo info = new ProcessStartInfo("JavaLoader.exe", "-u \"-w" + password + "\" deviceinfo");
                 info.UseShellExecute = false;
                 info.CreateNoWindow = true;
@@ -98,6 +97,14 @@ namespace Altaza
                 ProjectData.SetProjectError(exception);
                 ProjectData.ClearProjectError();
             }
+        }
+
+        // Escapes the password for JavaLoader.exe's quoted "-w<password>" argument.
+        internal static string EscapePassword(string password)
+        {
+            password = Regex.Replace(password, @"(\\*)""", @"$1$1\""");
+            password = Regex.Replace(password, @"(\\+)$", "$1$1");
+            return password;
         }
 
         [DebuggerNonUserCode]
